@@ -100,7 +100,7 @@ namespace RatesFileClient
             {
                 if (!repositoryWrapper.Init(wsSettings, out error))
                 {
-                    WriteLog(ResourceProvider.GetString("WEBSERVICEFAIL"), error);
+                    WriteLog(ResourceProvider.GetString("WEBSERVICEFAILED"), error);
                     wrappersInited = false;
                     return false;
                 }

@@ -45,24 +45,6 @@ namespace RatesFileClient
     }
 
     /// <summary>
-    /// Only the fields needed to reach the service, kept apart from the full client settings so the
-    /// web service wrapper depends on nothing else.
-    /// </summary>
-    public struct WebServiceSettings
-    {
-        public string ServiceEndPoint;
-        public string ProxyAddress;
-        public int ProxyPort;
-        public string ProxyLogin;
-        public string ProxyPassword;
-        public string UserDomain;
-        public bool isPreAuth;
-        public bool isSystemCred;
-        public bool isUseProxy;
-        public bool isFix417;
-    }
-
-    /// <summary>
     /// Selects which wrapper a caller works with: signing, the rates web service, or the reply
     /// callback listener.
     /// </summary>

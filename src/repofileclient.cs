@@ -8,7 +8,6 @@ using System.ServiceModel;
 using System.Net.Sockets;
 using System.Net;
 using System.Net.Security;
-using RatesFileClient.RatesServices;
 using RichTextBoxLinks;
 using System.Diagnostics;
 
