@@ -2,7 +2,6 @@ namespace RatesFileClient
 {
     using System;
     using System.IO;
-    using System.Windows.Forms;
     using System.Xml.Serialization;
 
     /// <summary>
@@ -56,7 +55,7 @@ namespace RatesFileClient
         /// <param name="fileName">Имя файла</param>
         public static string GetFullFilePath(string fileName)
         {
-            return Path.GetFullPath(Path.Combine(Application.StartupPath, fileName.Replace('\\', Path.DirectorySeparatorChar)));
+            return Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName.Replace('\\', Path.DirectorySeparatorChar)));
         }
 
         /// <summary>

@@ -270,6 +270,7 @@ namespace RatesFileClient
             this.rbMachineCert.Tag = "crypto";
             this.rbMachineCert.Text = "Сертификат компьютера";
             this.rbMachineCert.UseVisualStyleBackColor = true;
+            this.rbMachineCert.CheckedChanged += new System.EventHandler(this.configMaybeChanged);
             // 
             // tbCertNum
             // 
@@ -279,6 +280,7 @@ namespace RatesFileClient
             this.tbCertNum.Size = new System.Drawing.Size(174, 20);
             this.tbCertNum.TabIndex = 57;
             this.tbCertNum.Tag = "crypto";
+            this.tbCertNum.TextChanged += new System.EventHandler(this.configMaybeChanged);
             // 
             // label4
             // 
@@ -300,6 +302,7 @@ namespace RatesFileClient
             this.rbUserCert.Tag = "crypto";
             this.rbUserCert.Text = "Сертификат пользователя";
             this.rbUserCert.UseVisualStyleBackColor = true;
+            this.rbUserCert.CheckedChanged += new System.EventHandler(this.configMaybeChanged);
             // 
             // label3
             // 

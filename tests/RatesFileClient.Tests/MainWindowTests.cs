@@ -1,0 +1,73 @@
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RatesFileClient.Tests
+{
+    /// <summary>
+    /// The main window as Program.Main creates it.
+    /// </summary>
+    public class MainWindowTests : System.IDisposable
+    {
+        private readonly string configFile = Path.Combine(Application.StartupPath, "config.xml");
+
+        public MainWindowTests()
+        {
+            File.Delete(configFile);
+        }
+
+        public void Dispose()
+        {
+            File.Delete(configFile);
+        }
+
+        private static string LogText(RepoFileClient window)
+        {
+            return Helpers.Field<RichTextBox>(window, "tbLog").Text;
+        }
+
+        [Fact]
+        public void StartsWithoutConfigAndClosingEndsTheWorker()
+        {
+            var window = new RepoFileClient();
+            window.Show();
+
+            Assert.Contains("Загрузка конфигурации остановлена", LogText(window));
+
+            Thread worker = Helpers.Field<Thread>(Helpers.Field<MessageProcessing>(window, "processingModule"), "workerThread");
+            window.Close();
+            Assert.True(worker.Join(10000));
+        }
+
+        [Fact]
+        public void SavedSettingsAreShownOnTheNextStart()
+        {
+            var window = new RepoFileClient();
+            window.Show();
+            Helpers.Field<TextBox>(window, "tbInput").Text = "/tmp/rates-input";
+            Helpers.Field<TextBox>(window, "tbServiceEndPoint").Text = "http://127.0.0.1:8081/RatesService.asmx";
+            Helpers.Field<NumericUpDown>(window, "nudTimerInterval").Value = 7;
+            Helpers.Field<TextBox>(window, "tbProxyAddress").Text = "127.0.0.1";
+            Helpers.Field<TextBox>(window, "tbProxyLogin").Text = "proxyuser";
+            Helpers.Field<MaskedTextBox>(window, "mtbProxyPassword").Text = "Secret-Pass1";
+            Helpers.Field<TabControl>(window, "tcMain").SelectedTab = Helpers.Field<TabPage>(window, "tpDir");
+            Helpers.Field<Button>(window, "btnWriteCfg").PerformClick();
+            Assert.Contains("Конфигурация успешно сохранена", LogText(window));
+            window.Close();
+
+            Assert.DoesNotContain("Secret-Pass1", File.ReadAllText(configFile));
+
+            var next = new RepoFileClient();
+            next.Show();
+            Assert.Contains("Конфигурация успешно загружена", LogText(next));
+            Assert.Equal("/tmp/rates-input", Helpers.Field<TextBox>(next, "tbInput").Text);
+            Assert.Equal("http://127.0.0.1:8081/RatesService.asmx", Helpers.Field<TextBox>(next, "tbServiceEndPoint").Text);
+            Assert.Equal(7, Helpers.Field<NumericUpDown>(next, "nudTimerInterval").Value);
+            Assert.Equal("127.0.0.1", Helpers.Field<TextBox>(next, "tbProxyAddress").Text);
+            Assert.Equal("proxyuser", Helpers.Field<TextBox>(next, "tbProxyLogin").Text);
+            Assert.Equal("Secret-Pass1", Helpers.Field<MaskedTextBox>(next, "mtbProxyPassword").Text);
+            next.Close();
+        }
+    }
+}
