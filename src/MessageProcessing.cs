@@ -291,7 +291,7 @@ namespace RatesFileClient
             WriteInputFile(processingData.InputDir, currentFileName, dataBytes, processingData.InputFilesEncoding, processingData.isRollDate, out error);
             if (!string.IsNullOrEmpty(error))
             {
-                WriteLog(ResourceProvider.GetString("WRITEERROR") + error);
+                WriteLog(ResourceProvider.GetString("WRITEERROR"), error);
             }
         }
 
@@ -322,7 +322,7 @@ namespace RatesFileClient
                 WriteInputFile(processingData.InputDir, currentFileName + "." + currentFileExtension, replyBytes, processingData.InputFilesEncoding, processingData.isRollDate, out error);
                 if (!string.IsNullOrEmpty(error))
                 {
-                    WriteLog(ResourceProvider.GetString("WRITEERROR") + error);
+                    WriteLog(ResourceProvider.GetString("WRITEERROR"), error);
                     return;
                 }
             }

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -8,7 +10,7 @@ namespace RatesFileClient.Tests
     /// <summary>
     /// The main window as Program.Main creates it.
     /// </summary>
-    public class MainWindowTests : System.IDisposable
+    public class MainWindowTests : IDisposable
     {
         private readonly string configFile = Path.Combine(Application.StartupPath, "config.xml");
 
@@ -27,6 +29,17 @@ namespace RatesFileClient.Tests
             return Helpers.Field<RichTextBox>(window, "tbLog").Text;
         }
 
+        /// <summary>
+        /// Closes the window and takes it off MessageProcessing.ChangeFileXML: the program has one
+        /// window a process, so a closed one stays subscribed and would fail the next test's event.
+        /// </summary>
+        private static void Close(RepoFileClient window)
+        {
+            window.Close();
+            MessageProcessing.ChangeFileXML -= (MessageProcessing.ChangeFileXMLHandler)Delegate.CreateDelegate(typeof(MessageProcessing.ChangeFileXMLHandler), window,
+                typeof(RepoFileClient).GetMethod("MessageProcessing_ChangeFileXML", BindingFlags.NonPublic | BindingFlags.Instance));
+        }
+
         [Fact]
         public void StartsWithoutConfigAndClosingEndsTheWorker()
         {
@@ -36,7 +49,7 @@ namespace RatesFileClient.Tests
             Assert.Contains("Загрузка конфигурации остановлена", LogText(window));
 
             Thread worker = Helpers.Field<Thread>(Helpers.Field<MessageProcessing>(window, "processingModule"), "workerThread");
-            window.Close();
+            Close(window);
             Assert.True(worker.Join(10000));
         }
 
@@ -54,7 +67,7 @@ namespace RatesFileClient.Tests
             Helpers.Field<TabControl>(window, "tcMain").SelectedTab = Helpers.Field<TabPage>(window, "tpDir");
             Helpers.Field<Button>(window, "btnWriteCfg").PerformClick();
             Assert.Contains("Конфигурация успешно сохранена", LogText(window));
-            window.Close();
+            Close(window);
 
             Assert.DoesNotContain("Secret-Pass1", File.ReadAllText(configFile));
 
@@ -67,7 +80,7 @@ namespace RatesFileClient.Tests
             Assert.Equal("127.0.0.1", Helpers.Field<TextBox>(next, "tbProxyAddress").Text);
             Assert.Equal("proxyuser", Helpers.Field<TextBox>(next, "tbProxyLogin").Text);
             Assert.Equal("Secret-Pass1", Helpers.Field<MaskedTextBox>(next, "mtbProxyPassword").Text);
-            next.Close();
+            Close(next);
         }
     }
 }

@@ -135,6 +135,24 @@ namespace RatesFileClient.Tests
         }
 
         [Fact]
+        public void InputFolderThatCannotBeMadeIsLoggedAsWriteError()
+        {
+            string blockingFile = Path.Combine(inputDir, "file");
+            File.WriteAllText(blockingFile, "");
+            processing.InitProcessingWithParameters(new MainProcessData
+            {
+                InputDir = Config.GetFullDirectoryPath(Path.Combine(blockingFile, "input")),
+                InputFilesEncoding = "UTF-8",
+            });
+            StartServer(c_Rates, Certificates.ServerPfx);
+            Assert.True(InitWrappers(Certificates.ClientSerial));
+
+            processing.StartManualProcessing();
+
+            Assert.True(log.WaitFor("Ошибка записи выходного файла. Ошибка "));
+        }
+
+        [Fact]
         public void UnknownClientCertificateFailsTheInit()
         {
             Assert.False(InitWrappers("0123456789"));
