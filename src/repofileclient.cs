@@ -833,7 +833,7 @@ namespace RatesFileClient
                 else
                 {
                     lnkFileXML.Text = Path.GetFileName(fileName);
-                    LinkLabel.Link link = new LinkLabel.Link();
+                    LinkLabel.Link link = new LinkLabel.Link(0, lnkFileXML.Text.Length);
                     link.LinkData = fileName;
                     // Removes the single default link before adding the new one, so the label
                     // always has exactly one link pointing at the full path.

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -81,6 +82,29 @@ namespace RatesFileClient.Tests
             Assert.Equal("proxyuser", Helpers.Field<TextBox>(next, "tbProxyLogin").Text);
             Assert.Equal("Secret-Pass1", Helpers.Field<MaskedTextBox>(next, "mtbProxyPassword").Text);
             Close(next);
+        }
+
+        [Fact]
+        public void NewestRatesFileIsShownAsALinkToItsFullPath()
+        {
+            string inputDir = Helpers.TempFolder();
+            string ratesFile = Path.Combine(inputDir, "rates-20261213_103000.xml");
+            File.WriteAllText(ratesFile, "<RATES />");
+            Assert.True(Config.SaveConfig(new ParametersStruct { InputDir = inputDir }, configFile));
+            MessageProcessing.LastFileName = null;
+
+            var window = new RepoFileClient();
+            window.Show();
+            LinkLabel link = Helpers.Field<LinkLabel>(window, "lnkFileXML");
+            var links = link.Links.Cast<LinkLabel.Link>().ToArray();
+            bool enabled = link.Enabled;
+            Close(window);
+
+            Assert.True(enabled);
+            var only = Assert.Single(links);
+            Assert.Equal(0, only.Start);
+            Assert.Equal("rates-20261213_103000.xml".Length, only.Length);
+            Assert.Equal(ratesFile, only.LinkData);
         }
     }
 }

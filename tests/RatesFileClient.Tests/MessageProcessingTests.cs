@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace RatesFileClient.Tests
@@ -22,6 +24,7 @@ namespace RatesFileClient.Tests
         private readonly LogCollector log = new LogCollector();
         private readonly MessageProcessing processing = new MessageProcessing();
         private HttpListener server;
+        private HttpListener relay;
         private string changedFile;
 
         public MessageProcessingTests()
@@ -42,6 +45,8 @@ namespace RatesFileClient.Tests
             log.Dispose();
             if (server != null)
                 server.Close();
+            if (relay != null)
+                relay.Close();
         }
 
         private void OnChangeFileXML(string fileName)
@@ -61,6 +66,45 @@ namespace RatesFileClient.Tests
                 new WebServiceSettings { ServiceEndPoint = serviceUrl },
                 new DigitalSignatureWrapperSettings { UserCertNum = clientSerial, RepoCertPath = Certificates.ServerCer, isUserCert = true },
                 isRegisterCallback, callbackUrl);
+        }
+
+        /// <summary>
+        /// A proxy on the port: notes each request's method and absolute URL, and posts its body on
+        /// to the stand-in rates server.
+        /// </summary>
+        private void StartRelay(int port, List<string> requests)
+        {
+            relay = new HttpListener();
+            relay.Prefixes.Add("http://*:" + port + "/");
+            relay.Start();
+            new Thread(() =>
+            {
+                while (relay.IsListening)
+                {
+                    HttpListenerContext context;
+                    try
+                    {
+                        context = relay.GetContext();
+                    }
+                    catch (Exception)
+                    {
+                        return;
+                    }
+                    lock (requests)
+                        requests.Add(context.Request.HttpMethod + " " + context.Request.RawUrl);
+                    var body = new MemoryStream();
+                    context.Request.InputStream.CopyTo(body);
+                    using (var client = new WebClient())
+                    {
+                        client.Headers["SOAPAction"] = context.Request.Headers["SOAPAction"];
+                        client.Headers["Content-Type"] = context.Request.ContentType;
+                        byte[] reply = client.UploadData(serviceUrl, body.ToArray());
+                        context.Response.ContentType = client.ResponseHeaders["Content-Type"];
+                        context.Response.OutputStream.Write(reply, 0, reply.Length);
+                    }
+                    context.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
         }
 
         private string RatesPath(string fileName)
@@ -92,6 +136,25 @@ namespace RatesFileClient.Tests
 
             Assert.True(Helpers.WaitFor(() => File.Exists(RatesPath("rates-20261213_103000.xml"))));
             processing.StopAutomaticProcessing();
+        }
+
+        [Fact]
+        public void RequestGoesThroughTheProxy()
+        {
+            StartServer(c_Rates, Certificates.ServerPfx);
+            int proxyPort = Helpers.FreePort();
+            var requests = new List<string>();
+            StartRelay(proxyPort, requests);
+            Assert.True(processing.InitWrappersWithParameters(
+                new WebServiceSettings { ServiceEndPoint = "http://rates.invalid/RatesService.asmx", isUseProxy = true, ProxyAddress = "127.0.0.1", ProxyPort = proxyPort },
+                new DigitalSignatureWrapperSettings { UserCertNum = Certificates.ClientSerial, RepoCertPath = Certificates.ServerCer, isUserCert = true },
+                false, ""));
+
+            processing.StartManualProcessing();
+
+            Assert.True(Helpers.WaitFor(() => File.Exists(RatesPath("rates-20261213_103000.xml"))));
+            lock (requests)
+                Assert.Contains("POST http://rates.invalid/RatesService.asmx", requests);
         }
 
         #region error paths
