@@ -188,6 +188,8 @@ namespace RatesFileClient
         }
         public void Finish()
         {
+            CallbackService.CallbackReceived -= new CallbackService.CallbackHandler(CallbackService_CallbackReceived);
+            sendTimer.Dispose();
             try
             {
                 workerThread.Abort();
@@ -398,6 +400,7 @@ namespace RatesFileClient
             catch (Exception ex)
             {
                 error = ex.Message;
+                return;
             }
 
             OnChangeFileXML(inputFileName);

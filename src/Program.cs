@@ -32,12 +32,13 @@ namespace RatesFileClient
         }
         static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
-            Logger.Write(e.ToString());
+            Logger.Write(e.ExceptionObject.ToString());
         }
 
         static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
-            Logger.Write(e.ToString());
+            Logger.Write(e.Exception.ToString());
+            MessageBox.Show(e.Exception.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 }

@@ -16,8 +16,8 @@ namespace RatesFileClient
     public partial class RepoFileClient : Form
     {
         /// <summary>
-        /// Settings read from config.xml; LoadCfg replaces this whole value, and btnWriteCfg_Click
-        /// writes it back field by field before saving.
+        /// Settings read from config.xml; LoadCfg replaces this whole value when the config loads,
+        /// and btnWriteCfg_Click writes it back field by field before saving.
         /// </summary>
         private ParametersStruct parameters;
 
@@ -308,14 +308,15 @@ namespace RatesFileClient
 
         /// <summary>
         /// A config is treated as loaded only if TimerInterval is greater than 0; otherwise the
-        /// form keeps its designer defaults and false is returned. The cert file path is kept whole
-        /// in parameters, and only its file name is shown.
+        /// form and parameters keep what they hold and false is returned. The cert file path is
+        /// kept whole in parameters, and only its file name is shown.
         /// </summary>
         private bool LoadCfg()
         {
-            parameters = Config.GetConfigFromFile(Application.StartupPath + "\\config.xml");
-            if (parameters.TimerInterval > 0)
+            ParametersStruct loaded = Config.GetConfigFromFile(Application.StartupPath + "\\config.xml");
+            if (loaded.TimerInterval > 0)
             {
+                parameters = loaded;
                 tbInput.Text = parameters.InputDir;
                 tbOutput.Text = parameters.OutputDir;
                 tbSent.Text = parameters.SentDir;

@@ -55,6 +55,33 @@ namespace RatesFileClient.Tests
         }
 
         [Fact]
+        public void ExceptionInAWindowHandlerIsLoggedAndShown()
+        {
+            string logFile = Config.GetFullFilePath("RatesFileClient.log");
+            File.Delete(logFile);
+            string shown = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToArray())
+                {
+                    shown = form.Text;
+                    form.Close();
+                }
+            };
+            timer.Start();
+
+            // As Application.ThreadException calls it for an exception out of a window's event handler.
+            typeof(RepoFileClient).Assembly.GetType("RatesFileClient.Program")
+                .GetMethod("Application_ThreadException", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { null, new ThreadExceptionEventArgs(new InvalidOperationException("Нет файла ставок")) });
+            timer.Dispose();
+
+            Assert.Contains("System.InvalidOperationException: Нет файла ставок", File.ReadAllText(logFile));
+            Assert.NotNull(shown);
+        }
+
+        [Fact]
         public void SavedSettingsAreShownOnTheNextStart()
         {
             var window = new RepoFileClient();
@@ -90,7 +117,7 @@ namespace RatesFileClient.Tests
             string inputDir = Helpers.TempFolder();
             string ratesFile = Path.Combine(inputDir, "rates-20261213_103000.xml");
             File.WriteAllText(ratesFile, "<RATES />");
-            Assert.True(Config.SaveConfig(new ParametersStruct { InputDir = inputDir }, configFile));
+            Assert.True(Config.SaveConfig(new ParametersStruct { InputDir = inputDir, TimerInterval = 1 }, configFile));
             MessageProcessing.LastFileName = null;
 
             var window = new RepoFileClient();
