@@ -157,7 +157,7 @@ namespace RatesFileClient
             this.cbIsAutomatic.TabIndex = 4;
             this.cbIsAutomatic.Text = "Автоматически";
             this.cbIsAutomatic.UseVisualStyleBackColor = true;
-            this.cbIsAutomatic.Click += new System.EventHandler(this.checkBox1_Click);
+            this.cbIsAutomatic.Click += new System.EventHandler(this.cbIsAutomatic_Click);
             // 
             // btnManualProcessing
             // 

@@ -790,7 +790,7 @@ namespace RatesFileClient
         /// Writes the choice into parameters at once, so it is saved even if starting fails. A
         /// failed start leaves the box checked, but nothing runs.
         /// </summary>
-        private void checkBox1_Click(object sender, EventArgs e)
+        private void cbIsAutomatic_Click(object sender, EventArgs e)
         {
             CheckBox chb = (CheckBox)sender;
             parameters.isAutomatic = chb.Checked;
