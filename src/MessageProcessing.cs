@@ -349,7 +349,7 @@ namespace RatesFileClient
             }
             catch (Exception ex)
             {
-                error = ex.Message.ToString().Replace("\r\n", "");
+                error = ex.Message.Replace("\r\n", "");
                 return;
             }
 

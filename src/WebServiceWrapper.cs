@@ -84,7 +84,7 @@ namespace RatesFileClient
             }
             catch (Exception e)
             {
-                error = e.Message.ToString().Replace("\r\n", "");
+                error = e.Message.Replace("\r\n", "");
                 return false;
             }
         }
@@ -131,7 +131,7 @@ namespace RatesFileClient
                         ServicePointManager.Expect100Continue = true;
                     }
                     catch
-                    { };
+                    { }
                 }
                 repo.Url = Settings.ServiceEndPoint; //URI репозитория
                 ServicePointManager.ServerCertificateValidationCallback = (s, c, h, e) => e == SslPolicyErrors.None;

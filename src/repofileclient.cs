@@ -232,7 +232,7 @@ namespace RatesFileClient
 
             // While running, the proxy fields are always locked. When stopped, they are locked
             // only if the system proxy settings are in use.
-            ManageProxyControls(isStart ? isStart : cbUseDefaultProxySettings.Checked);
+            ManageProxyControls(isStart || cbUseDefaultProxySettings.Checked);
         }
 
         private void ManageProxyControls(bool isSysChecked)
@@ -478,7 +478,7 @@ namespace RatesFileClient
                     "/CallbackService.svc";
 
 
-            return processingModule.InitWrappersWithParameters(MakeWSSettingsFromGUI(), MakeDSSettingsFromGUI(), cbRegisterCallback.Checked, callbackURL); ;
+            return processingModule.InitWrappersWithParameters(MakeWSSettingsFromGUI(), MakeDSSettingsFromGUI(), cbRegisterCallback.Checked, callbackURL);
         }
 
         /// <summary>
@@ -512,7 +512,7 @@ namespace RatesFileClient
             // Under the TimerInterval > 0 rule in LoadCfg, a save is what later makes the config
             // count as loaded; the spin box minimum of 1 keeps that true.
             parameters.TimerInterval = Convert.ToInt32(nudTimerInterval.Value);
-            parameters.isUserCert = rbUserCert.Checked ? true : false;
+            parameters.isUserCert = rbUserCert.Checked;
             // An empty encoding is saved when nothing is selected; on reload, the constructor's
             // fallback picks index 0.
             parameters.OutputFilesEncoding = cbEncodingOut.SelectedItem != null ? cbEncodingOut.SelectedItem.ToString() : "";
@@ -763,7 +763,7 @@ namespace RatesFileClient
                 {
                     if (!String.IsNullOrEmpty(ResourceProvider.GetString(ctrls[i].Name)))
                     {
-                        ctrls[i].Text = ResourceProvider.GetString(ctrls[i].Name); ;
+                        ctrls[i].Text = ResourceProvider.GetString(ctrls[i].Name);
                     }
                 }
             }
