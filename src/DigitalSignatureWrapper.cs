@@ -161,9 +161,7 @@ namespace RatesFileClient
                 signedCms.ComputeSignature(cmsSigner, isPINNotNeeded);
 
                 //собственно кодирование
-                byte[] signedBytes = signedCms.Encode();
-
-                return signedBytes;
+                return signedCms.Encode();
             }
             catch (CryptographicException e)
             {

@@ -300,12 +300,10 @@ namespace RatesFileClient
         private string GetRatesUpdateTime(string ratesXML)
         {
             XmlDocument document = new XmlDocument();
-            string time = "";
             document.LoadXml(ratesXML);
 
             XmlNode documentNode = document.SelectSingleNode("//DOC_REQUISITES");
-            time = documentNode.Attributes["DOC_DATE"].Value + "_" + documentNode.Attributes["DOC_TIME"].Value;
-            return time;
+            return documentNode.Attributes["DOC_DATE"].Value + "_" + documentNode.Attributes["DOC_TIME"].Value;
         }
 
 

@@ -56,8 +56,7 @@ namespace RatesFileClient
         {
             if (inited)
             {
-                string result = set.GetString(section, true);
-                return result;
+                return set.GetString(section, true);
             }
 
             return string.Empty;
@@ -73,8 +72,7 @@ namespace RatesFileClient
             if (inited)
             {
                 string result = set.GetString(section, true);
-                result = string.IsNullOrWhiteSpace(result) ? section : result;
-                return result;
+                return string.IsNullOrWhiteSpace(result) ? section : result;
             }
 
             return string.Empty;
