@@ -11,8 +11,14 @@ dir=${1:?usage: make-certs.sh FOLDER}
 mkdir -p "$dir"
 cd "$dir"
 for name in server client; do
-  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Rates $name $(date +%s%N)" \
-    -keyout $name.key -out $name.pem 2>/dev/null
+  while
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Rates $name $(date +%s%N)" \
+      -keyout $name.key -out $name.pem 2>/dev/null
+    # Mono cannot sign with a key from its store whose private exponent is shorter than the modulus
+    # ("Incomplete private key - missing CRT"): the client key is made again until the two are as long.
+    [ $name = client ] && ! openssl rsa -in $name.key -traditional -outform der 2>/dev/null |
+      openssl asn1parse -inform der | awk -F: '/INTEGER/ { l[++n] = length($NF) } END { exit l[2] != l[4] }'
+  do :; done
   openssl pkcs12 -export -in $name.pem -inkey $name.key -out $name.pfx -passout pass: \
     -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1
 done
